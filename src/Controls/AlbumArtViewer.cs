@@ -190,8 +190,8 @@ namespace TuneSleeve.Controls
                         break;
 
                     case ImageDownloadState.Downloaded:
-                        // Throws if the index is out of range or the image list is empty; the
-                        // catch below then draws the error text instead.
+                        // An album without images gives null, drawn as the not-found picture. An
+                        // image that can't be loaded throws; the catch below draws the error text.
                         currentImage = m_albumInfo.Images[m_albumInfo.CurrentImageIndex];
                         break;
                 }
