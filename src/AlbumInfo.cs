@@ -128,7 +128,16 @@ namespace TuneSleeve
 		/// </summary>
 		public void LaunchExternalSearch()
 		{
-			Process.Start(String.Format(TextResources.ExternalSearchURL, Uri.EscapeDataString(m_artist), Uri.EscapeDataString(m_album)));
+			string url = String.Format(TextResources.ExternalSearchURL, Uri.EscapeDataString(m_artist), Uri.EscapeDataString(m_album));
+			// Mono on Linux opens a URL only through xdg-open named as the program.
+			if (Environment.OSVersion.Platform == PlatformID.Unix)
+			{
+				Process.Start("xdg-open", "\"" + url + "\"");
+			}
+			else
+			{
+				Process.Start(url);
+			}
 		}
 
 		internal void AddTrack(IITTrack track)
