@@ -104,6 +104,7 @@ namespace TuneSleeve.Forms
 			this.listErrors.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.listErrors.HorizontalScrollbar = true;
 			this.listErrors.Location = new System.Drawing.Point(32, 176);
+			this.listErrors.Name = "listErrors";
 			this.listErrors.Size = new System.Drawing.Size(640, 320);
 			// 
 			// SaveArtworkForm

@@ -22,7 +22,6 @@ namespace TuneSleeve.Tests
 			using (new ImageDownloader(null, args => progressions.Add(args.Current), args => completions.Add(args)))
 			{
 				SpinWait.SpinUntil(() => completions.Count > 0, 30000);
-				Thread.Sleep(1500);
 			}
 
 			Assert.Null(Assert.Single(completions).Exception);

@@ -1,12 +1,14 @@
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using System.Xml.Linq;
+using TuneSleeve.Properties;
 using Xunit;
 
 namespace TuneSleeve.Tests
 {
 	/// <summary>
-	/// Writes the selected covers into the songs of the stand-in's library.
+	/// The save step writes the selected covers into the songs of the stand-in's library.
 	/// </summary>
 	public class SaveTests
 	{
@@ -26,27 +28,31 @@ namespace TuneSleeve.Tests
 			}
 
 			Program.iTunesManager.ExistingArtAction = action;
-			iTunesManagerAlbumInfoProgressionCallbackEventArgs[] progressions = new iTunesManagerAlbumInfoProgressionCallbackEventArgs[2];
-			Assert.Null(TestHelpers.Wait(done => new ImageSaver(null, args => progressions[args.Current - 1] = args, done)).Exception);
+			string[] errors;
+			using (Forms.SaveArtworkForm form = new Forms.SaveArtworkForm())
+			{
+				TestHelpers.Run(form.Show, () => form.FooterText == TextResources.F04_SaveSuccessful);
+				Assert.Equal(2, form.ProgressBar.Value);
+				Assert.Equal(2, form.ProgressBar.Maximum);
+				errors = ((ListBox)form.Controls.Find("listErrors", true)[0]).Items.Cast<string>().ToArray();
+			}
 			Program.iTunesManager.ExistingArtAction = ExistingArtAction.Add;
 
-			Assert.All(progressions, args => Assert.Equal(2, args.Total));
-			Assert.Equal(new[] { "Song 1", "Song 2" }, progressions.Select(args => args.CurrentSong));
 			return XDocument.Load(library).Root.Elements("Track")
 				.Select(track => string.Join(",", track.Elements("Artwork").Select(art => art.Attribute("File").Value == "old.png" ? "old" : "new")))
-				.Concat(progressions.Select(args => args.ErrorText)).ToArray();
+				.Concat(errors).ToArray();
 		}
 
 		[Fact]
 		public void ReplaceRemovesTheOldArtworkFirst()
 		{
-			Assert.Equal(new[] { "new", "new", "", "", "" }, Save(ExistingArtAction.Replace, true));
+			Assert.Equal(new[] { "new", "new", "" }, Save(ExistingArtAction.Replace, true));
 		}
 
 		[Fact]
 		public void AddKeepsTheOldArtwork()
 		{
-			Assert.Equal(new[] { "old,new", "new", "", "", "" }, Save(ExistingArtAction.Add, true));
+			Assert.Equal(new[] { "old,new", "new", "" }, Save(ExistingArtAction.Add, true));
 		}
 
 		[Fact]
@@ -54,7 +60,8 @@ namespace TuneSleeve.Tests
 		{
 			string[] result = Save(ExistingArtAction.Add, false);
 			Assert.Equal(new[] { "old", "", "" }, result.Take(3));
-			Assert.All(result.Skip(3), error => Assert.StartsWith("Unable to save the album art.", error));
+			Assert.Equal(2, result.Length - 3);
+			Assert.All(result.Skip(3), error => Assert.Contains(": Unable to save the album art.", error));
 		}
 	}
 }

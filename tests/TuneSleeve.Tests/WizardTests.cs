@@ -124,6 +124,11 @@ namespace TuneSleeve.Tests
 				Assert.Equal(6, albums.Count(album => album.Images.Count > 0));
 				Assert.Equal(5, albums.Count(album => album.Checked));
 
+				// Checking a sixth album is refused with the evaluation message.
+				AlbumInfo sixth = albums.Single(album => album.Images.Count > 0 && !album.Checked);
+				Assert.Single(TestHelpers.Run(() => sixth.Checked = true, () => true));
+				Assert.False(sixth.Checked);
+
 				// Check-all only shows the evaluation message; uncheck-all clears every album.
 				Assert.Single(TestHelpers.Run(Find<Button>(form, "butCheckAllAlbums").PerformClick, () => true));
 				Assert.Equal(5, albums.Count(album => album.Checked));
