@@ -112,12 +112,16 @@ namespace TuneSleeve
 
                 // Claims the next album atomically. The index starts at -1, so the first tick gets
                 // 0. A tick past the end returns without rescheduling, which ends the chain of
-                // ticks.
+                // ticks. With no albums at all, that first tick reports completion.
                 int albumIndex = Interlocked.Increment(ref m_currentAlbumIndex);
 
                 // NOTE: The 'albumIndex' is zero based, while the 'm_totalAlbumCount' is not.
                 if (albumIndex >= m_totalAlbumCount)
+                {
+                    if (m_totalAlbumCount == 0)
+                        InvokeCallback(m_completionCallback, new object[] { new iTunesManagerCallbackEventArgs() });
                     return;
+                }
 
                 AlbumInfo albumInfo = (AlbumInfo)m_albums[albumIndex];
 

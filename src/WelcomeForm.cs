@@ -170,10 +170,11 @@ namespace TuneSleeve
 
 		private void ConnectCallback(iTunesManagerCallbackEventArgs args)
 		{			
-			// The progress indicator stops before the result is examined, so it ends on failure,
-			// an empty library and success alike.
+			// The progress indicator stops and the button comes back before the result is
+			// examined, so a failure or an empty library can be retried.
 			ProgressBar.StopContinuousMode();
 			ProgressBar.Visible = false;
+			butConnect.Enabled = true;
 			if (args.Exception != null)
 			{
 				SetExceptionOccured(args.Exception, "An error occured while trying to connect to your iTunes library.");

@@ -232,7 +232,7 @@ namespace TuneSleeve.Controls
 			bounds.Inflate(0, -1);
 
 			// Fill it
-			if (bounds.Width > 0)
+			if (bounds.Width > 0 && bounds.Height > 0)
 			{
 				using (Brush brush = new LinearGradientBrush(bounds, BackColor, ResourceManager.ProgressColor, LinearGradientMode.Vertical))
 					graphics.FillRectangle(brush, bounds);

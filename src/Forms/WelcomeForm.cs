@@ -71,10 +71,11 @@ namespace TuneSleeve.Forms
 
 		private void ConnectCallback(iTunesManagerCallbackEventArgs args)
 		{
-			// The progress animation stops before any branch, so it also ends when connecting
-			// fails.
+			// The progress animation stops and the button comes back before any branch, so a
+			// failed connection can be retried.
 			ProgressBar.StopContinuousMode();
 			ProgressBar.Visible = false;
+			butConnect.Enabled = true;
 
 			// Connection errors arrive in the callback arguments, and Playlists is not read when
 			// one is set.

@@ -31,5 +31,14 @@ namespace TuneSleeve.Tests
 			Assert.Equal(300, albums[0].Images[1].Width);
 			Assert.Equal(0, albums[1].Images.Count);
 		}
+
+		[Fact]
+		public void NoAlbumsCompleteAtOnce()
+		{
+			TestHelpers.RetrieveAlbums(TestHelpers.Track(1, "Miles Davis", "") + "<Playlist Name=\"Library\" Kind=\"Library\" Tracks=\"1\" />");
+			ImageDownloader downloader = null;
+			Assert.Null(TestHelpers.Wait(done => downloader = new ImageDownloader(null, null, done)).Exception);
+			downloader.Dispose();
+		}
 	}
 }

@@ -73,6 +73,7 @@ namespace TuneSleeve.Tests
 			using (Forms.WelcomeForm form = ShowWelcomeForm())
 			{
 				TestHelpers.Run(Find<Button>(form, "butConnect").PerformClick, () => form.ErrorText == TextResources.F01_ErrorNoSongs);
+				Assert.True(Find<Button>(form, "butConnect").Enabled);
 			}
 
 			System.Environment.SetEnvironmentVariable("ITUNES_LIBRARY", Path.Combine(Path.GetTempPath(), "missing.xml"));
@@ -80,6 +81,7 @@ namespace TuneSleeve.Tests
 			{
 				TestHelpers.Run(Find<Button>(form, "butConnect").PerformClick, () => form.ErrorText == TextResources.F01_ErrorConnectingToiTunes);
 				Assert.False(form.IsDisposed);
+				Assert.True(Find<Button>(form, "butConnect").Enabled);
 			}
 		}
 
