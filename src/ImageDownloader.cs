@@ -200,30 +200,26 @@ namespace TuneSleeve
 
 				int progress = Interlocked.Increment(ref m_completedAlbumCount);
 
-				iTunesManagerProgressionCallback callback = m_progressionCallback;
-				InvokeCallback(callback, new object[] { new iTunesManagerProgressionCallbackEventArgs(progress, m_totalAlbumCount) });
+				InvokeCallback(m_progressionCallback, new object[] { new iTunesManagerProgressionCallbackEventArgs(progress, m_totalAlbumCount) });
 				// Only the tick whose count reaches the total sees this as true. Completion is
 				// raised outside the try, after that last progress report.
 				lastAlbum = progress >= m_totalAlbumCount;
 			}
 			catch (Exception exception)
 			{
-				iTunesManagerCallback callback = m_completionCallback;
-				InvokeCallback(callback, new object[] { new iTunesManagerCallbackEventArgs(exception) });
+				InvokeCallback(m_completionCallback, new object[] { new iTunesManagerCallbackEventArgs(exception) });
 				return;
 			}
 
 			if (lastAlbum)
 			{
-				iTunesManagerCallback callback = m_completionCallback;
-				InvokeCallback(callback, new object[] { new iTunesManagerCallbackEventArgs() });
+				InvokeCallback(m_completionCallback, new object[] { new iTunesManagerCallbackEventArgs() });
 			}
 		}
 
         private void SetAlbumDownloadState(AlbumInfo albumInfo, ImageDownloadState downloadState)
         {
-            SetAlbumDownloadStateDelegate callback = new SetAlbumDownloadStateDelegate(UIThreadSetAlbumDownloadState);
-            InvokeCallback(callback, new object[] { albumInfo, downloadState });
+            InvokeCallback(new SetAlbumDownloadStateDelegate(UIThreadSetAlbumDownloadState), new object[] { albumInfo, downloadState });
         }
 
         /// <summary>
@@ -236,8 +232,7 @@ namespace TuneSleeve
 
 		private void AddImagesToAlbum(AlbumInfo albumInfo, string[] fileNames)
 		{
-			AddImagesToAlbumDelegate callback = new AddImagesToAlbumDelegate(UIThreadAddImagesToAlbum);
-			InvokeCallback(callback, new object[] { albumInfo, fileNames });
+			InvokeCallback(new AddImagesToAlbumDelegate(UIThreadAddImagesToAlbum), new object[] { albumInfo, fileNames });
 		}
 
 		private void UIThreadAddImagesToAlbum(AlbumInfo albumInfo, string[] fileNames)
@@ -257,10 +252,10 @@ namespace TuneSleeve
 
             using (Stream writeStream = file.Create())
             {
-                WebRequest r = WebRequest.Create(url);
-                using (WebResponse r2 = r.GetResponse())
+                WebRequest request = WebRequest.Create(url);
+                using (WebResponse response = request.GetResponse())
                 {
-                    Stream readStream = r2.GetResponseStream();
+                    Stream readStream = response.GetResponseStream();
                     // Copies the response in 65535-byte chunks until Read returns 0.
                     byte[] data = new byte[0xffff];
                     int bytesRead;

@@ -56,8 +56,7 @@ namespace TuneSleeve
 						// albumsRemaining still includes the current album.
 						processed++;
 
-						iTunesManagerAlbumInfoProgressionCallback callback = m_progressionCallback;
-						InvokeCallback(callback, new object[] { new iTunesManagerAlbumInfoProgressionCallbackEventArgs(processed, m_totalTrackCount, albumInfo, track.Name, albumsRemaining) });
+						InvokeCallback(m_progressionCallback, new object[] { new iTunesManagerAlbumInfoProgressionCallbackEventArgs(processed, m_totalTrackCount, albumInfo, track.Name, albumsRemaining) });
 
                         // If we need to remove the existing album art...then do so...
                         if (replaceExistingArt)
@@ -75,8 +74,7 @@ namespace TuneSleeve
                             {
                                 // A failure on one track becomes a progress message carrying the
                                 // error text, and the loop goes on to the next track.
-                                callback = m_progressionCallback;
-                                InvokeCallback(callback, new object[] { new iTunesManagerAlbumInfoProgressionCallbackEventArgs(processed, m_totalTrackCount, albumInfo, track.Name, albumsRemaining, String.Format("Unable to remove the existing album art. [{0}]", exception.Message)) });
+                                InvokeCallback(m_progressionCallback, new object[] { new iTunesManagerAlbumInfoProgressionCallbackEventArgs(processed, m_totalTrackCount, albumInfo, track.Name, albumsRemaining, String.Format("Unable to remove the existing album art. [{0}]", exception.Message)) });
                             }
                         }
 
@@ -84,8 +82,7 @@ namespace TuneSleeve
                         try { track.AddArtworkFromFile(albumInfo.CurrentImageFileName); }
                         catch (Exception exception)
                         {
-                            callback = m_progressionCallback;
-                            InvokeCallback(callback, new object[] { new iTunesManagerAlbumInfoProgressionCallbackEventArgs(processed, m_totalTrackCount, albumInfo, track.Name, albumsRemaining, String.Format("Unable to save the album art. [{0}]", exception.Message)) });
+                            InvokeCallback(m_progressionCallback, new object[] { new iTunesManagerAlbumInfoProgressionCallbackEventArgs(processed, m_totalTrackCount, albumInfo, track.Name, albumsRemaining, String.Format("Unable to save the album art. [{0}]", exception.Message)) });
                         }
 					}
 
@@ -94,13 +91,11 @@ namespace TuneSleeve
 			}
 			catch(Exception exception)
 			{
-				iTunesManagerCallback callback = m_completionCallback;
-				InvokeCallback(callback, new object[] { new iTunesManagerCallbackEventArgs(exception) });
+				InvokeCallback(m_completionCallback, new object[] { new iTunesManagerCallbackEventArgs(exception) });
 				return;
 			}
 
-			iTunesManagerCallback callback2 = m_completionCallback;
-			InvokeCallback(callback2, new object[] { new iTunesManagerCallbackEventArgs() });
+			InvokeCallback(m_completionCallback, new object[] { new iTunesManagerCallbackEventArgs() });
 		}
 
 		private void InvokeCallback(Delegate callback, object[] args)
