@@ -76,7 +76,7 @@ namespace TuneSleeve
 			// 
 			// pictureBox1
 			// 
-			this.pictureBox1.Image = ((System.Drawing.Image)(Properties.ImageResources.ImportAlbumArtwork));
+			this.pictureBox1.Image = Properties.ImageResources.ImportAlbumArtwork;
 			this.pictureBox1.Location = new System.Drawing.Point(70, 136);
 			this.pictureBox1.Name = "pictureBox1";
 			this.pictureBox1.Size = new System.Drawing.Size(162, 178);

@@ -75,9 +75,9 @@ namespace TuneSleeve.Controls
             // placed relative to the scrolled origin.
             Point nextLocation = AutoScrollPosition;
 
-            foreach (AlbumArtViewer albumArtviewer in Controls)
+            foreach (AlbumArtViewer albumArtViewer in Controls)
             {
-                if (! albumArtviewer.Visible)
+                if (! albumArtViewer.Visible)
                 {
                     continue;
                 }
@@ -86,7 +86,7 @@ namespace TuneSleeve.Controls
                 // all viewers share one size.
                 if (horizontalPadding == -1)
                 {
-                    int albumsPerRow = maxWidth / albumArtviewer.Width;
+                    int albumsPerRow = maxWidth / albumArtViewer.Width;
 
                     if (albumsPerRow <= 1)
                     {
@@ -94,7 +94,7 @@ namespace TuneSleeve.Controls
                     }
                     else
                     {
-                        int unusedSpace = maxWidth % albumArtviewer.Width;
+                        int unusedSpace = maxWidth % albumArtViewer.Width;
 
                         // Leftover width is spread across the gaps between columns. For example,
                         // width 1000 with 300-wide viewers gives 3 per row and 100 unused, so each
@@ -103,15 +103,15 @@ namespace TuneSleeve.Controls
                     }
                 }
 
-                if ((nextLocation.X + albumArtviewer.Width) > maxWidth)
+                if ((nextLocation.X + albumArtViewer.Width) > maxWidth)
                 {
                     nextLocation.X = 0;
-                    nextLocation.Y += albumArtviewer.Height;
+                    nextLocation.Y += albumArtViewer.Height;
                 }
 
-                albumArtviewer.Location = nextLocation;
+                albumArtViewer.Location = nextLocation;
 
-                nextLocation.X += albumArtviewer.Width + horizontalPadding;
+                nextLocation.X += albumArtViewer.Width + horizontalPadding;
             }
 
             base.OnLayout(e);

@@ -210,8 +210,8 @@ namespace TuneSleeve.Controls
                 // Chooses the smaller axis ratio so the image fits entirely inside the frame while
                 // keeping its proportions.
                 float stretchFactor = System.Math.Min(
-                        (float)destRect.Width / (float)currentImage.Width,
-                        (float)destRect.Height / (float)currentImage.Height
+                        (float)destRect.Width / currentImage.Width,
+                        (float)destRect.Height / currentImage.Height
                         );
 
                 int stretchWidth;
@@ -547,7 +547,7 @@ namespace TuneSleeve.Controls
             // For example, 7 images give 4 dots on the top row and 3 on the second.
             if (maxDotCountPerRow > MaxDotCount)
             {
-                maxDotCountPerRow = (int)System.Math.Ceiling((float)(m_albumInfo.Images.Count / 2f));
+                maxDotCountPerRow = (int)System.Math.Ceiling(m_albumInfo.Images.Count / 2f);
                 maxDotsOverflow = m_albumInfo.Images.Count - maxDotCountPerRow;
             }
 

@@ -212,7 +212,7 @@ namespace TuneSleeve.Controls
 			if (m_value < m_maximum)
 			{
 				// Example: Value 50 of Maximum 100 in a 198-pixel interior gives 99 pixels.
-				int width = (int)(bounds.Width * ((float)m_value / (float)m_maximum));
+				int width = (int)(bounds.Width * ((float)m_value / m_maximum));
 				// Float rounding can push a partial value to full width. Keeping it one pixel
 				// short means only Value == Maximum fills the bar.
 				if (width == bounds.Width)
